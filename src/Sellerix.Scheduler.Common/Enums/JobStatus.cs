@@ -1,0 +1,9 @@
+namespace Sellerix.Scheduler.Common.Enums
+{
+	public enum JobStatus
+	{
+		Enqueued,
+		Started,
+		Finished
+	}
+}
